@@ -1,0 +1,44 @@
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+using System;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        /// <summary>
+        /// Verbose, Debug, Warning and Fatal all fall to the final branch and are written as
+        /// warnings, so Fatal events lose their exception.
+        /// </summary>
+        public void Emit(LogEvent logEvent)
+        {
+            // A null format provider renders with the current culture.
+            var textMessage = logEvent.RenderMessage(_formatProvider);
+
+            if (logEvent.Level == LogEventLevel.Error)
+            {
+                // The exception is passed only when present, and only for Error.
+                if (logEvent.Exception != null)
+                    PluginContext.Log.Error(textMessage, logEvent.Exception);
+                else
+                    PluginContext.Log.Error(textMessage);
+            }
+            else if (logEvent.Level == LogEventLevel.Information)
+            {
+                PluginContext.Log.Info(textMessage);
+            }
+            else
+            {
+                PluginContext.Log.Warn(textMessage);
+            }
+        }
+    }
+}
