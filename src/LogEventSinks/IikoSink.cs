@@ -15,17 +15,17 @@ namespace Plugin.Extension.LogEventSinks
         }
 
         /// <summary>
-        /// Verbose, Debug, Warning and Fatal all fall to the final branch and are written as
-        /// warnings, so Fatal events lose their exception.
+        /// Error and Fatal are written as errors with their exception; Verbose, Debug and Warning
+        /// fall to the final branch and are written as warnings.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
             // A null format provider renders with the current culture.
             var textMessage = logEvent.RenderMessage(_formatProvider);
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
-                // The exception is passed only when present, and only for Error.
+                // The exception is passed only when present.
                 if (logEvent.Exception != null)
                     PluginContext.Log.Error(textMessage, logEvent.Exception);
                 else
