@@ -41,6 +41,7 @@ public class IikoSinkTests
             log.Error("Order not found");
             log.Fatal(new InvalidOperationException("database gone"), "Plugin stops");
             log.Warning("Printer offline");
+            log.Warning(new IOException("no paper"), "Receipt not printed");
             log.Debug("Cache refreshed");
         });
 
@@ -49,7 +50,8 @@ public class IikoSinkTests
             "ERROR Order not found\n" +
             "ERROR Plugin stops System.InvalidOperationException: database gone\n" +
             "WARN Printer offline\n" +
-            "WARN Cache refreshed\n", output);
+            "WARN Receipt not printed System.IO.IOException: no paper\n" +
+            "DEBUG Cache refreshed\n", output);
     }
 
     [Fact]

@@ -15,8 +15,8 @@ namespace Plugin.Extension.LogEventSinks
         }
 
         /// <summary>
-        /// Error and Fatal are written as errors with their exception; Verbose, Debug and Warning
-        /// fall to the final branch and are written as warnings.
+        /// Error, Fatal and Warning are written with their exception; Verbose and Debug fall to
+        /// the final branch and are written as debug entries.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
@@ -35,9 +35,16 @@ namespace Plugin.Extension.LogEventSinks
             {
                 PluginContext.Log.Info(textMessage);
             }
+            else if (logEvent.Level == LogEventLevel.Warning)
+            {
+                if (logEvent.Exception != null)
+                    PluginContext.Log.Warn(textMessage, logEvent.Exception);
+                else
+                    PluginContext.Log.Warn(textMessage);
+            }
             else
             {
-                PluginContext.Log.Warn(textMessage);
+                PluginContext.Log.Debug(textMessage);
             }
         }
     }

@@ -11,9 +11,13 @@ namespace Resto.Front.Api
 
     public class PluginLog
     {
+        public void Debug(string message) => Console.WriteLine("DEBUG " + message);
+
         public void Info(string message) => Console.WriteLine("INFO " + message);
 
         public void Warn(string message) => Console.WriteLine("WARN " + message);
+
+        public void Warn(string message, Exception exception) => Console.WriteLine("WARN " + message + " " + exception);
 
         public void Error(string message) => Console.WriteLine("ERROR " + message);
 
